@@ -280,6 +280,7 @@ namespace FileExplorer_TreeView
             this.TSHelp.Name = "TSHelp";
             this.TSHelp.Size = new System.Drawing.Size(23, 22);
             this.TSHelp.Text = "Help";
+            this.TSHelp.Click += new System.EventHandler(this.TSHelp_Click);
             // 
             // toolStripSeparator3
             // 

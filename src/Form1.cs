@@ -84,7 +84,7 @@ namespace FileExplorer_TreeView
             }
             else
             {
-                if (!System.IO.File.Exists(@"data\\readme.txt"))
+                if (!System.IO.File.Exists(System.IO.Path.Combine("data", "readme.txt")))
                 {
                     this.WriteReadmeText();
                 }
@@ -94,11 +94,11 @@ namespace FileExplorer_TreeView
             string[] files = System.IO.Directory.GetFiles("data", "*.vpa");
             if (files.Length > 0)
             {
-                char[] SepChar = new char[] { '\\' };
+                char[] SepChar = new char[] { System.IO.Path.DirectorySeparatorChar };
                 this.TSFiles.Items.Clear();
                 foreach (string file in files)
                 {
-                    // Keeps the text after the last backslash, so "data\\trip.vpa" adds
+                    // Keeps the text after the last directory separator, so "data/trip.vpa" adds
                     // "trip.vpa".
                     string[] itemCollection = file.Split(SepChar);
                     this.TSFiles.Items.Add(itemCollection.GetValue(itemCollection.GetUpperBound(0)));
@@ -108,7 +108,7 @@ namespace FileExplorer_TreeView
 
         private void WriteReadmeText()
         {
-            System.IO.StreamWriter writer = new System.IO.StreamWriter(@"data\\readme.txt");
+            System.IO.StreamWriter writer = new System.IO.StreamWriter(System.IO.Path.Combine("data", "readme.txt"));
             writer.WriteLine("Please do not delete files in this folder.");
             writer.WriteLine("This folder used by 'Virtual Photo Album' - Copyrights (2010)");
             writer.WriteLine("If you'd like more information about the software and/or its author,");
@@ -217,7 +217,7 @@ namespace FileExplorer_TreeView
         }
 
         /// <summary>
-        /// Writes one full image path per line into data\&lt;name&gt;.vpa, taking the name from the
+        /// Writes one full image path per line into data/&lt;name&gt;.vpa, taking the name from the
         /// album box text, replacing any file of that name, and refreshing the album list
         /// afterwards.
         /// </summary>
@@ -235,7 +235,7 @@ namespace FileExplorer_TreeView
             {
                 // The name typed in the box gets ".vpa" appended here, whereas loading and
                 // deleting use the box text unchanged, because listed items already end in ".vpa".
-                System.IO.StreamWriter writer = new System.IO.StreamWriter(@"data\" + this.TSFiles.Text + ".vpa");
+                System.IO.StreamWriter writer = new System.IO.StreamWriter(System.IO.Path.Combine("data", this.TSFiles.Text + ".vpa"));
                 for (int i = 0; i < this.lstView.Items.Count; i++)
                 {
                     writer.WriteLine(this.lstView.Items[i].Text);
@@ -273,14 +273,14 @@ namespace FileExplorer_TreeView
 
         /// <summary>
         /// Rebuilds the list from the chosen album file: each line gives the full path as item text
-        /// and the part after the last backslash as the visible name. An empty line becomes an item
-        /// with empty path and name.
+        /// and the part after the last directory separator as the visible name. An empty line
+        /// becomes an item with empty path and name.
         /// </summary>
         private void TSFiles_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.lstView.Items.Clear();
-            System.IO.StreamReader reader = new System.IO.StreamReader(@"data\\" + this.TSFiles.Text.Trim());
-            char[] SepChar = new char[] { '\\' };
+            System.IO.StreamReader reader = new System.IO.StreamReader(System.IO.Path.Combine("data", this.TSFiles.Text.Trim()));
+            char[] SepChar = new char[] { System.IO.Path.DirectorySeparatorChar };
             while (!reader.EndOfStream)
             {
                 string ImgPath = reader.ReadLine();
@@ -415,7 +415,7 @@ namespace FileExplorer_TreeView
             {
                 this.lstView.Items.Clear();
                 this.picBox.ImageLocation = "";
-                System.IO.File.Delete(@"data\\" + this.TSFiles.Text);
+                System.IO.File.Delete(System.IO.Path.Combine("data", this.TSFiles.Text));
                 this.FileListCheck();
                 this.TSFiles.Text = "Select/Enter Album";
                 this.SSLabel.Text = "Album Images : 0";
@@ -493,6 +493,11 @@ namespace FileExplorer_TreeView
             this.TSFiles.Enabled = StartStop;
             this.fleExp.Enabled = StartStop;
             this.lstView.Enabled = StartStop;
+        }
+
+        private void TSHelp_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("'Virtual Photo Album' - Copyrights (2010)" + Environment.NewLine + "For more information about the software and/or its author, please contact 'author@mail.example'", "Help", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         /// <summary>
