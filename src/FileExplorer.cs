@@ -1,7 +1,6 @@
 namespace FileExplorer_TreeView
 {
     using System;
-    using System.IO;
     using System.Windows.Forms;
 
     /// <summary>
@@ -16,10 +15,10 @@ namespace FileExplorer_TreeView
         /// </summary>
         public void CreateTree(TreeView treeView)
         {
-            treeView.PathSeparator = Path.DirectorySeparatorChar.ToString();
-            foreach (DriveInfo drive in DriveInfo.GetDrives())
+            treeView.PathSeparator = System.IO.Path.DirectorySeparatorChar.ToString();
+            foreach (System.IO.DriveInfo drive in System.IO.DriveInfo.GetDrives())
             {
-                int imageIndex = drive.DriveType == DriveType.CDRom ? 1 : 0;
+                int imageIndex = drive.DriveType == System.IO.DriveType.CDRom ? 1 : 0;
                 TreeNode node = treeView.Nodes.Add(drive.Name, drive.Name, imageIndex, imageIndex);
                 node.Nodes.Add("");
             }
@@ -33,15 +32,15 @@ namespace FileExplorer_TreeView
         {
             parentNode.Nodes.Clear();
             // A drive's name already ends in the separator, so FullPath doubles it after the root.
-            string separator = Path.DirectorySeparatorChar.ToString();
+            string separator = System.IO.Path.DirectorySeparatorChar.ToString();
             try
             {
-                DirectoryInfo directory = new DirectoryInfo(parentNode.FullPath.Replace(separator + separator, separator));
-                foreach (DirectoryInfo folder in directory.GetDirectories())
+                System.IO.DirectoryInfo directory = new System.IO.DirectoryInfo(parentNode.FullPath.Replace(separator + separator, separator));
+                foreach (System.IO.DirectoryInfo folder in directory.GetDirectories())
                 {
                     parentNode.Nodes.Add(folder.Name, folder.Name, 6, 6).Nodes.Add("");
                 }
-                foreach (FileInfo file in directory.GetFiles())
+                foreach (System.IO.FileInfo file in directory.GetFiles())
                 {
                     int imageIndex = this.GetImageIndex(file.Extension);
                     parentNode.Nodes.Add(file.Name, file.Name, imageIndex, imageIndex);
@@ -50,7 +49,7 @@ namespace FileExplorer_TreeView
             catch (UnauthorizedAccessException)
             {
             }
-            catch (IOException)
+            catch (System.IO.IOException)
             {
             }
             return parentNode;

@@ -44,6 +44,9 @@ namespace FileExplorer_TreeView.Tests
             node.Collapse();
             node.Expand();
             Assert.Equal(5, node.Nodes.Count);
+            Directory.Delete(Path.Combine(folder, "sub"));
+            node.Nodes["sub"].Expand();
+            Assert.Empty(node.Nodes["sub"].Nodes);
 
             tree.SelectedNode = node.Nodes["a.png"];
             Assert.Equal(node.Nodes["a.png"].FullPath, this.Get<PictureBox>("picBox").ImageLocation);
