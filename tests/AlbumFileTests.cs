@@ -29,8 +29,7 @@ namespace FileExplorer_TreeView.Tests
         public void OpenListsEachPictureByName()
         {
             this.Album("trip", Path.Combine(this.WorkDirectory, "a.png"), Path.Combine(this.WorkDirectory, "b.png"));
-            this.Open();
-            this.Get<ToolStripComboBox>("TSFiles").SelectedIndex = 0;
+            this.OpenAlbum();
             Assert.Equal(new[] { "a.png", "b.png" }, this.Get<ListView>("lstView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             Assert.Equal("Album Images : 2", this.Get<ToolStripStatusLabel>("SSLabel").Text);
         }
@@ -39,8 +38,7 @@ namespace FileExplorer_TreeView.Tests
         public void DeleteRemovesTheChosenAlbum()
         {
             this.Album("trip", Path.Combine(this.WorkDirectory, "a.png"));
-            this.Open();
-            this.Get<ToolStripComboBox>("TSFiles").SelectedIndex = 0;
+            this.OpenAlbum();
             Assert.Equal(new[] { "Delete File" }, this.Answer(() => this.Click("TSDeleteFile"), "Yes"));
             Assert.False(File.Exists(Path.Combine("data", "trip.vpa")));
             Assert.Empty(this.Get<ListView>("lstView").Items);

@@ -43,6 +43,13 @@ namespace FileExplorer_TreeView.Tests
             this.Form.Show();
         }
 
+        /// <summary>Opens Form1 and chooses the first album in the album box.</summary>
+        protected void OpenAlbum()
+        {
+            this.Open();
+            this.Get<ToolStripComboBox>("TSFiles").SelectedIndex = 0;
+        }
+
         protected T Get<T>(string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.Form);
@@ -55,7 +62,7 @@ namespace FileExplorer_TreeView.Tests
 
         /// <summary>
         /// Writes a white picture of the given size, red in its top left pixel, into the working
-        /// directory, in the format that the name's extension gives.
+        /// directory, as PNG.
         /// </summary>
         protected string Picture(string name, int width, int height)
         {

@@ -19,8 +19,7 @@ namespace FileExplorer_TreeView.Tests
         public void SortMenuSetsTheListOrder()
         {
             this.Album("trip", "b.png", "c.png", "a.png");
-            this.Open();
-            this.Get<ToolStripComboBox>("TSFiles").SelectedIndex = 0;
+            this.OpenAlbum();
             ListView list = this.Get<ListView>("lstView");
             this.Click("sortAZToolStripMenuItem");
             Assert.Equal(new[] { "a.png", "b.png", "c.png" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));

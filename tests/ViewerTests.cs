@@ -91,12 +91,6 @@ namespace FileExplorer_TreeView.Tests
             Assert.Equal(this.Get<SplitContainer>("SCMain").Panel2.Size, box.Size);
         }
 
-        private void OpenAlbum()
-        {
-            this.Open();
-            this.Get<ToolStripComboBox>("TSFiles").SelectedIndex = 0;
-        }
-
         /// <summary>Selects one entry and lets the viewer load it, as a person's click would.</summary>
         private void Select(int index)
         {
