@@ -9,8 +9,8 @@ namespace FileExplorer_TreeView
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Index of the next album entry the slideshow timer shows; it starts at 1 because starting
-        /// playback shows entry 0 directly before the first tick.
+        /// Index of the next album entry the slideshow timer shows; each Play sets it to 1 because
+        /// starting playback shows entry 0 directly before the first tick.
         /// </summary>
         private int ImgShw = 1;
         private ColumnHeader clmName;
@@ -72,8 +72,7 @@ namespace FileExplorer_TreeView
 
         /// <summary>
         /// Creates the data folder and its readme when absent, then lists every .vpa album by file
-        /// name only. When no album files exist the box keeps its earlier items, so a caller that
-        /// deletes the last album still sees its name listed.
+        /// name only; with no album files the box is left empty.
         /// </summary>
         private void FileListCheck()
         {
@@ -92,10 +91,10 @@ namespace FileExplorer_TreeView
             // The folder path is relative, so it resolves against the process working directory
             // rather than the program folder.
             string[] files = System.IO.Directory.GetFiles("data", "*.vpa");
+            this.TSFiles.Items.Clear();
             if (files.Length > 0)
             {
                 char[] SepChar = new char[] { System.IO.Path.DirectorySeparatorChar };
-                this.TSFiles.Items.Clear();
                 foreach (string file in files)
                 {
                     // Keeps the text after the last directory separator, so "data/trip.vpa" adds
@@ -164,7 +163,8 @@ namespace FileExplorer_TreeView
                 }
                 else
                 {
-                    Bitmap img = new Bitmap(ICurrentImagePath);
+                    // Read through memory, so the bitmap holds no lock on the file it may be saved over.
+                    Bitmap img = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(ICurrentImagePath)));
                     string RotationValue = IRotateValue;
                     if (RotationValue != null)
                     {
@@ -187,7 +187,12 @@ namespace FileExplorer_TreeView
                                 break;
                         }
                     }
+                    Image previous = this.picBox.Image;
                     this.picBox.Image = img;
+                    if (previous != null && previous != this.picBox.InitialImage && previous != this.picBox.ErrorImage)
+                    {
+                        previous.Dispose();
+                    }
                 }
             }
             catch
@@ -287,6 +292,7 @@ namespace FileExplorer_TreeView
                 string[] ImgName = ImgPath.Split(SepChar);
                 this.lstView.Items.Add(Convert.ToString(ImgPath)).SubItems.Add(Convert.ToString(ImgName.GetValue(ImgName.GetUpperBound(0))));
             }
+            reader.Close();
             this.picBox.ImageLocation = "";
             this.SSLabel.Text = "Album Images : " + Convert.ToString(this.lstView.Items.Count);
         }
@@ -434,6 +440,7 @@ namespace FileExplorer_TreeView
                 this.EnableDisableControls(false);
                 this.SCMain.Panel1Collapsed = true;
                 this.picBox.ImageLocation = Convert.ToString(this.lstView.Items[0].SubItems[0].Text);
+                this.ImgShw = 1;
                 this.tmrSlide.Start();
             }
             else

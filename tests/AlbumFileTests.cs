@@ -32,6 +32,9 @@ namespace FileExplorer_TreeView.Tests
             this.OpenAlbum();
             Assert.Equal(new[] { "a.png", "b.png" }, this.Get<ListView>("lstView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             Assert.Equal("Album Images : 2", this.Get<ToolStripStatusLabel>("SSLabel").Text);
+            using (new FileStream(Path.Combine("data", "trip.vpa"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+            }
         }
 
         [Fact]
@@ -44,6 +47,7 @@ namespace FileExplorer_TreeView.Tests
             Assert.Empty(this.Get<ListView>("lstView").Items);
             Assert.Equal("Album Images : 0", this.Get<ToolStripStatusLabel>("SSLabel").Text);
             Assert.Equal("Select/Enter Album", this.Get<ToolStripComboBox>("TSFiles").Text);
+            Assert.Empty(this.Get<ToolStripComboBox>("TSFiles").Items);
         }
 
         [Fact]
