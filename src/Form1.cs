@@ -99,8 +99,8 @@ namespace FileExplorer_TreeView
                 {
                     // Keeps the text after the last directory separator, so "data/trip.vpa" adds
                     // "trip.vpa".
-                    string[] itemCollection = file.Split(SepChar);
-                    this.TSFiles.Items.Add(itemCollection.GetValue(itemCollection.GetUpperBound(0)));
+                    string[] pathParts = file.Split(SepChar);
+                    this.TSFiles.Items.Add(pathParts.GetValue(pathParts.GetUpperBound(0)));
                 }
             }
         }
@@ -128,7 +128,7 @@ namespace FileExplorer_TreeView
         {
             if (e.Node.Nodes[0].Text == "")
             {
-                TreeNode node = this.fe.EnumerateDirectory(e.Node);
+                this.fe.EnumerateDirectory(e.Node);
             }
         }
 
@@ -165,27 +165,23 @@ namespace FileExplorer_TreeView
                 {
                     // Read through memory, so the bitmap holds no lock on the file it may be saved over.
                     Bitmap img = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(ICurrentImagePath)));
-                    string RotationValue = IRotateValue;
-                    if (RotationValue != null)
+                    switch (IRotateValue)
                     {
-                        switch (RotationValue)
-                        {
-                            case "0":
-                                img.RotateFlip(RotateFlipType.RotateNoneFlipNone);
-                                break;
+                        case "0":
+                            img.RotateFlip(RotateFlipType.RotateNoneFlipNone);
+                            break;
 
-                            case "1":
-                                img.RotateFlip(RotateFlipType.Rotate90FlipNone);
-                                break;
+                        case "1":
+                            img.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                            break;
 
-                            case "2":
-                                img.RotateFlip(RotateFlipType.Rotate270FlipNone);
-                                break;
+                        case "2":
+                            img.RotateFlip(RotateFlipType.Rotate270FlipNone);
+                            break;
 
-                            case "3":
-                                img.RotateFlip(RotateFlipType.Rotate180FlipNone);
-                                break;
-                        }
+                        case "3":
+                            img.RotateFlip(RotateFlipType.Rotate180FlipNone);
+                            break;
                     }
                     Image previous = this.picBox.Image;
                     this.picBox.Image = img;
@@ -289,8 +285,8 @@ namespace FileExplorer_TreeView
             while (!reader.EndOfStream)
             {
                 string ImgPath = reader.ReadLine();
-                string[] ImgName = ImgPath.Split(SepChar);
-                this.lstView.Items.Add(Convert.ToString(ImgPath)).SubItems.Add(Convert.ToString(ImgName.GetValue(ImgName.GetUpperBound(0))));
+                string[] ImgPathParts = ImgPath.Split(SepChar);
+                this.lstView.Items.Add(ImgPath).SubItems.Add(Convert.ToString(ImgPathParts.GetValue(ImgPathParts.GetUpperBound(0))));
             }
             reader.Close();
             this.picBox.ImageLocation = "";
@@ -306,26 +302,23 @@ namespace FileExplorer_TreeView
         {
             char[] SepChar = new char[] { '.' };
             string FileExtension = Convert.ToString(this.picBox.ImageLocation.Split(SepChar).GetValue(this.picBox.ImageLocation.Split(SepChar).GetUpperBound(0))).ToLower();
-            if (FileExtension != null)
+            switch (FileExtension)
             {
-                switch (FileExtension)
-                {
-                    case "jpg":
-                        this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Jpeg);
-                        break;
+                case "jpg":
+                    this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Jpeg);
+                    break;
 
-                    case "tif":
-                        this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Tiff);
-                        break;
+                case "tif":
+                    this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Tiff);
+                    break;
 
-                    case "gif":
-                        this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Gif);
-                        break;
+                case "gif":
+                    this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Gif);
+                    break;
 
-                    case "png":
-                        this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Png);
-                        break;
-                }
+                case "png":
+                    this.picBox.Image.Save(this.picBox.ImageLocation, ImageFormat.Png);
+                    break;
             }
         }
 
@@ -439,7 +432,7 @@ namespace FileExplorer_TreeView
             {
                 this.EnableDisableControls(false);
                 this.SCMain.Panel1Collapsed = true;
-                this.picBox.ImageLocation = Convert.ToString(this.lstView.Items[0].SubItems[0].Text);
+                this.picBox.ImageLocation = this.lstView.Items[0].SubItems[0].Text;
                 this.ImgShw = 1;
                 this.tmrSlide.Start();
             }
@@ -471,7 +464,7 @@ namespace FileExplorer_TreeView
             {
                 this.ImgShw = 0;
             }
-            this.picBox.ImageLocation = Convert.ToString(this.lstView.Items[this.ImgShw].SubItems[0].Text);
+            this.picBox.ImageLocation = this.lstView.Items[this.ImgShw].SubItems[0].Text;
             this.ImgShw++;
             if (this.ImgShw > (this.lstView.Items.Count - 1))
             {
